@@ -198,8 +198,8 @@ public class Configurator : MonoBehaviour {
                 return iap;
             }
         }
-        listCash = GetListInappGold();
-        foreach (InAppConfig iap in listCash) {
+        List<InAppConfig> listGold = GetListInappGold();
+        foreach (InAppConfig iap in listGold) {
             if (iap.storeAbstractID == abstractProductID) {
                 return iap;
             }
